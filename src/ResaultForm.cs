@@ -74,8 +74,12 @@ namespace TesteRavanShenasi
         private void TR1_Scroll(object sender, EventArgs e)
         {
             // Only the size changes; the font family is kept, and style and script settings fall
-            // back to the Font constructor's defaults.
+            // back to the Font constructor's defaults. The label's previous own font is disposed;
+            // the form's font, which the label inherits before the first scroll, is kept.
+            Font old = label1.Font;
             label1.Font = new Font(label1.Font.FontFamily, TR1.Value);
+            if (old != this.Font)
+                old.Dispose();
         }
 
         private void label1_Click(object sender, EventArgs e)
