@@ -10,11 +10,11 @@ namespace TesteRavanShenasi
         /// Quiz score passed in by the caller; only read in the Load handler, so it must be set
         /// before the form is shown.
         /// </summary>
-        private int m;
-        public ResaultForm(int res)
+        private int score;
+        public ResaultForm(int score)
         {
             InitializeComponent();
-            m = res;
+            this.score = score;
         }
 
         private void ResaultForm_Load(object sender, EventArgs e)
@@ -23,7 +23,7 @@ namespace TesteRavanShenasi
 
             // The three ranges cover 1 to 75 with no gaps; any other score, including 0 or a
             // negative value, leaves the label empty.
-            if (m >= 1 && m <= 20)
+            if (score >= 1 && score <= 20)
                 label1.Text = @" شما سوسن سفید هستید ...مردم شما را به خاطرپشتکارتان ,ازجان ودل مایه گذاشتنتان وموفقیت های" +
                     @"تان تقدیرمی کنند.اهداف مشخصی دارید وفکرتان برکارتان متمرکزاست .احتمالا فرزند اول خانواده هستید" +
 " .احساستان را به سختی ابرازمی کنید .یکی ازمهمترین نگرانی های شما این است که چگونه دربرابر" +
@@ -43,7 +43,7 @@ namespace TesteRavanShenasi
 
             // Each range is tested separately rather than with else-if; the ranges do not overlap,
             // so at most one text is assigned.
-            if (m>=21 && m<=54)
+            if (score>=21 && score<=54)
                 label1.Text = "شما یک گل رزهستید ."+
 "کمی تیغ دارید ولی زیبایی های بسیاری دارید ."+
 "حس شوخ طبعی دارید ولی ازشنیدن جوک لذت می برید"+
@@ -62,7 +62,7 @@ namespace TesteRavanShenasi
 
             // Upper bound of 75 is the highest score that gets a description; 76 or more shows
             // nothing.
-            if (m >= 55 && m <= 75)
+            if (score >= 55 && score <= 75)
                 label1.Text = @"شما یک گل آفتابگردان هستید دربستری ازگلهای رز.یک ویژگی بارزدرشما وجود دارد که باعث گرمادهی به دیگران وجلوه گری شما می شود .ممکن است شما کوچکترین فرزند خانواده ویا تنها فرزند باشید ..دروقت لازم جدی هستید ولی دوستانتان شما را به عنوان یک شخص شوخ طبع می شناسند .ازگفتن جوک لذت می برید .گاهی شیطنت می کنید .مایلید که با افراد جدید وجالبی درزندگیتان آشنا شوید .با افرادی که هیچ وقت نمی خندند راحت نیستید ..دید مثبتی به زندگی دارید ..درهمه چیزبه دنبال خوبیها هستید .بیدی نیستید که با هربادی بلرزید .گرم ,دوست داشتنی ,با وفا واجتماعی هستید وهرکدام ازاین صفات می تواند دلیلی برای خوب بودن شما باشد .انرژی نامحدودی دارید ولی انگیزه تان کم است .برای شما مشکل است که فقط برروی یک کارمتمرکز شوید به شما پیشنهاد می گردد که اجازه دهید مردم روی جدی شما راهم ببینند همان طورکه چهره شاد شما را می بینند .دراین صورت می خواهند که همیشه با شما باشند .به احساسات دیگران احترام بگذارید ازاین شاخه به آن شاخه نپرید وکاری راکه دوست دارید انتخاب کنید وتا پایان آن را انجام دهید .";
 
         }
