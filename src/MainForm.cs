@@ -5,7 +5,7 @@ namespace TesteRavanShenasi
 {
     public partial class MainForm : Form
     {
-        private string[] q =
+        private string[] statements =
         {
             "از گفتن جوک لذت می برم.",
             "دوست دارم با افراد جدید آشنا شوم.",
@@ -27,7 +27,7 @@ namespace TesteRavanShenasi
         /// <summary>
         /// Index of the statement shown in label1.
         /// </summary>
-        private int n;
+        private int current;
 
         /// <summary>
         /// Sum of the answers so far: 5 points for radioButton1 down to 1 for radioButton5.
@@ -37,35 +37,35 @@ namespace TesteRavanShenasi
         public MainForm()
         {
             InitializeComponent();
-            label1.Text = q[0];
+            label1.Text = statements[0];
         }
 
         private void button1_Click(object sender, EventArgs e)
         {
-            RadioButton[] r = { radioButton1, radioButton2, radioButton3, radioButton4, radioButton5 };
-            int p = 0;
-            for (int i = 0; i < r.Length; i++)
-                if (r[i].Checked)
+            RadioButton[] answers = { radioButton1, radioButton2, radioButton3, radioButton4, radioButton5 };
+            int points = 0;
+            for (int i = 0; i < answers.Length; i++)
+                if (answers[i].Checked)
                 {
-                    p = 5 - i;
-                    r[i].Checked = false;
+                    points = answers.Length - i;
+                    answers[i].Checked = false;
                 }
-            if (p == 0)
+            if (points == 0)
             {
                 MessageBox.Show("لطفا یکی از گزینه ها را انتخاب کنید");
                 return;
             }
 
-            score += p;
-            n++;
+            score += points;
+            current++;
             // After the last statement the result opens beside the quiz, which starts again.
-            if (n == q.Length)
+            if (current == statements.Length)
             {
                 new ResaultForm(score).Show();
-                n = 0;
+                current = 0;
                 score = 0;
             }
-            label1.Text = q[n];
+            label1.Text = statements[current];
         }
     }
 }
